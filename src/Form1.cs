@@ -294,9 +294,9 @@ namespace Crealab
             string strCode = "";
             // Writes the level as a case block of source code for the game rather than as plain
             // text.
-            strCode += "case " + this.mID + ":\n";
-                    strCode += "lvl.MaxTime = " + this.mMaxTime + ";\n";
-                    strCode += "lvl.LevelName = \"" + this.mName + "\";\n";
+            strCode += "case " + this.mID.Text + ":\n";
+                    strCode += "lvl.MaxTime = " + this.mMaxTime.Text + ";\n";
+                    strCode += "lvl.LevelName = \"" + this.mName.Text + "\";\n";
                     strCode += "lvl.LevelWidth = " + this.iGameWidth + ";\n";
                     strCode += "lvl.DefineHeightLevel(" + this.iGameHeight + ");\n";
                     for (int iCountY = 0; iCountY < this.iGameHeight; iCountY++)
@@ -323,8 +323,8 @@ namespace Crealab
 
             // Plain format: max time, name, width, height, then one line of width characters for
             // each row.
-            strCode += this.mMaxTime + "\n";
-            strCode += this.mName + "\n";
+            strCode += this.mMaxTime.Text + "\n";
+            strCode += this.mName.Text + "\n";
             strCode += this.iGameWidth + "\n";
             strCode += this.iGameHeight + "\n";
             for (int iCountY = 0; iCountY < this.iGameHeight; iCountY++)

@@ -178,6 +178,7 @@ namespace Crealab
             {
                 AddExportObject("0", iExportX, iExportY);
                 this.pnlGame.Controls.Remove(((PictureBox)sender));
+                ((PictureBox)sender).Dispose();
                 pbObjectSelected = null;
             }
         }

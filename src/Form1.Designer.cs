@@ -30,8 +30,8 @@ namespace Crealab
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
-            this.menAdd = new System.Windows.Forms.MenuStrip();
-            this.ajouterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.menMain = new System.Windows.Forms.MenuStrip();
+            this.fichierToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exporterLeNiveauToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exporterLeNiveaupermanentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.importerUnNiveauToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -43,10 +43,10 @@ namespace Crealab
             this.mName = new System.Windows.Forms.ToolStripTextBox();
             this.iDToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mID = new System.Windows.Forms.ToolStripTextBox();
-            this.ajouterToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.ajouterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mursToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.murNormalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.murInvisibleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.murInvisibleToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.piègesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.piègeTPToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.piègeDepHautToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -83,7 +83,7 @@ namespace Crealab
             this.btnSize = new System.Windows.Forms.Button();
             this.tmrMoveObjects = new System.Windows.Forms.Timer(this.components);
             this.tmrNew = new System.Windows.Forms.Timer(this.components);
-            this.menAdd.SuspendLayout();
+            this.menMain.SuspendLayout();
             this.pnlGame.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.imgMechantSuis)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.imgBonusScoreSpe)).BeginInit();
@@ -101,29 +101,29 @@ namespace Crealab
             this.pnlLoad.SuspendLayout();
             this.SuspendLayout();
             // 
-            // menAdd
+            // menMain
             // 
-            this.menAdd.Enabled = false;
-            this.menAdd.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.ajouterToolStripMenuItem,
+            this.menMain.Enabled = false;
+            this.menMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fichierToolStripMenuItem,
             this.optionsToolStripMenuItem,
-            this.ajouterToolStripMenuItem1});
-            this.menAdd.Location = new System.Drawing.Point(0, 0);
-            this.menAdd.Name = "menAdd";
-            this.menAdd.Size = new System.Drawing.Size(532, 24);
-            this.menAdd.TabIndex = 1;
-            this.menAdd.Text = "Menu";
+            this.ajouterToolStripMenuItem});
+            this.menMain.Location = new System.Drawing.Point(0, 0);
+            this.menMain.Name = "menMain";
+            this.menMain.Size = new System.Drawing.Size(532, 24);
+            this.menMain.TabIndex = 1;
+            this.menMain.Text = "Menu";
             // 
-            // ajouterToolStripMenuItem
+            // fichierToolStripMenuItem
             // 
-            this.ajouterToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fichierToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.exporterLeNiveauToolStripMenuItem,
             this.exporterLeNiveaupermanentToolStripMenuItem,
             this.importerUnNiveauToolStripMenuItem,
             this.aideToolStripMenuItem});
-            this.ajouterToolStripMenuItem.Name = "ajouterToolStripMenuItem";
-            this.ajouterToolStripMenuItem.Size = new System.Drawing.Size(54, 20);
-            this.ajouterToolStripMenuItem.Text = "Fichier";
+            this.fichierToolStripMenuItem.Name = "fichierToolStripMenuItem";
+            this.fichierToolStripMenuItem.Size = new System.Drawing.Size(54, 20);
+            this.fichierToolStripMenuItem.Text = "Fichier";
             // 
             // exporterLeNiveauToolStripMenuItem
             // 
@@ -205,41 +205,41 @@ namespace Crealab
             this.mID.Size = new System.Drawing.Size(100, 23);
             this.mID.Text = "0";
             // 
-            // ajouterToolStripMenuItem1
+            // ajouterToolStripMenuItem
             // 
-            this.ajouterToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ajouterToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mursToolStripMenuItem,
             this.piègesToolStripMenuItem,
             this.bonusToolStripMenuItem,
             this.autresToolStripMenuItem});
-            this.ajouterToolStripMenuItem1.Name = "ajouterToolStripMenuItem1";
-            this.ajouterToolStripMenuItem1.Size = new System.Drawing.Size(58, 20);
-            this.ajouterToolStripMenuItem1.Text = "Ajouter";
+            this.ajouterToolStripMenuItem.Name = "ajouterToolStripMenuItem";
+            this.ajouterToolStripMenuItem.Size = new System.Drawing.Size(58, 20);
+            this.ajouterToolStripMenuItem.Text = "Ajouter";
             // 
             // mursToolStripMenuItem
             // 
             this.mursToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.murInvisibleToolStripMenuItem,
-            this.murInvisibleToolStripMenuItem1});
+            this.murNormalToolStripMenuItem,
+            this.murInvisibleToolStripMenuItem});
             this.mursToolStripMenuItem.Name = "mursToolStripMenuItem";
             this.mursToolStripMenuItem.Size = new System.Drawing.Size(108, 22);
             this.mursToolStripMenuItem.Text = "Murs";
+            // 
+            // murNormalToolStripMenuItem
+            // 
+            this.murNormalToolStripMenuItem.Name = "murNormalToolStripMenuItem";
+            this.murNormalToolStripMenuItem.Size = new System.Drawing.Size(142, 22);
+            this.murNormalToolStripMenuItem.Tag = "imgWall";
+            this.murNormalToolStripMenuItem.Text = "Mur normal";
+            this.murNormalToolStripMenuItem.Click += new System.EventHandler(this.addNewItem_Click);
             // 
             // murInvisibleToolStripMenuItem
             // 
             this.murInvisibleToolStripMenuItem.Name = "murInvisibleToolStripMenuItem";
             this.murInvisibleToolStripMenuItem.Size = new System.Drawing.Size(142, 22);
-            this.murInvisibleToolStripMenuItem.Tag = "imgWall";
-            this.murInvisibleToolStripMenuItem.Text = "Mur normal";
+            this.murInvisibleToolStripMenuItem.Tag = "imgHiddenWall";
+            this.murInvisibleToolStripMenuItem.Text = "Mur invisible";
             this.murInvisibleToolStripMenuItem.Click += new System.EventHandler(this.addNewItem_Click);
-            // 
-            // murInvisibleToolStripMenuItem1
-            // 
-            this.murInvisibleToolStripMenuItem1.Name = "murInvisibleToolStripMenuItem1";
-            this.murInvisibleToolStripMenuItem1.Size = new System.Drawing.Size(142, 22);
-            this.murInvisibleToolStripMenuItem1.Tag = "imgHiddenWall";
-            this.murInvisibleToolStripMenuItem1.Text = "Mur invisible";
-            this.murInvisibleToolStripMenuItem1.Click += new System.EventHandler(this.addNewItem_Click);
             // 
             // piègesToolStripMenuItem
             // 
@@ -608,10 +608,10 @@ namespace Crealab
             this.ClientSize = new System.Drawing.Size(532, 469);
             this.Controls.Add(this.pnlLoad);
             this.Controls.Add(this.pnlGame);
-            this.Controls.Add(this.menAdd);
+            this.Controls.Add(this.menMain);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             this.KeyPreview = true;
-            this.MainMenuStrip = this.menAdd;
+            this.MainMenuStrip = this.menMain;
             this.MaximizeBox = false;
             this.Name = "Form1";
             this.ShowIcon = false;
@@ -619,8 +619,8 @@ namespace Crealab
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             this.Load += new System.EventHandler(this.Form1_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Form1_KeyPress);
-            this.menAdd.ResumeLayout(false);
-            this.menAdd.PerformLayout();
+            this.menMain.ResumeLayout(false);
+            this.menMain.PerformLayout();
             this.pnlGame.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.imgMechantSuis)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.imgBonusScoreSpe)).EndInit();
@@ -645,14 +645,14 @@ namespace Crealab
         #endregion
         private System.Windows.Forms.PictureBox pbObjects;
         private System.Windows.Forms.PictureBox pbObjectSelected;
-        private System.Windows.Forms.MenuStrip menAdd;
+        private System.Windows.Forms.MenuStrip menMain;
+        private System.Windows.Forms.ToolStripMenuItem fichierToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ajouterToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem ajouterToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem exporterLeNiveauToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem importerUnNiveauToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mursToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem murNormalToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem murInvisibleToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem murInvisibleToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem piègesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem piègeTPToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem piègeDepHautToolStripMenuItem;

@@ -77,7 +77,7 @@ namespace Crealab
 
                 pnlLoad.Visible = false;
                 pnlGame.Visible = true;
-                this.menAdd.Enabled = true;
+                this.menMain.Enabled = true;
 
                 pbObjects = new PictureBox();
                 // A new grid starts with every cell null, which the exports write as "0".

@@ -144,7 +144,7 @@ namespace Crealab.Tests
                 this.form = (Form1)Application.OpenForms[0];
                 strTitle = this.form.Text;
                 bSizePanel = this.Get<Panel>("pnlLoad").Visible;
-                bMenu = this.Get<MenuStrip>("menAdd").Enabled;
+                bMenu = this.Get<MenuStrip>("menMain").Enabled;
                 this.Answer(this.form.Close, DialogResult.Yes);
             };
             tmrLook.Start();
@@ -164,7 +164,7 @@ namespace Crealab.Tests
             Assert.AreEqual(new Size(440, 550), this.Get<Panel>("pnlGame").Size);
             Assert.IsTrue(this.Get<Panel>("pnlGame").Visible);
             Assert.IsFalse(this.Get<Panel>("pnlLoad").Visible);
-            Assert.IsTrue(this.Get<MenuStrip>("menAdd").Enabled);
+            Assert.IsTrue(this.Get<MenuStrip>("menMain").Enabled);
         }
 
         [Test]
@@ -174,7 +174,7 @@ namespace Crealab.Tests
             {
                 Assert.AreEqual("Les valeurs saisies doivent être comprises entre 5 et 40!", this.SetSize(strHeight, "8"));
                 Assert.IsTrue(this.Get<Panel>("pnlLoad").Visible);
-                Assert.IsFalse(this.Get<MenuStrip>("menAdd").Enabled);
+                Assert.IsFalse(this.Get<MenuStrip>("menMain").Enabled);
             }
         }
 
@@ -183,7 +183,7 @@ namespace Crealab.Tests
         {
             this.SetSize("10", "8");
             int iAdded = 0;
-            foreach (ToolStripMenuItem tsGroup in this.Get<ToolStripMenuItem>("ajouterToolStripMenuItem1").DropDownItems)
+            foreach (ToolStripMenuItem tsGroup in this.Get<ToolStripMenuItem>("ajouterToolStripMenuItem").DropDownItems)
             {
                 foreach (ToolStripMenuItem tsItem in tsGroup.DropDownItems)
                 {
@@ -201,7 +201,7 @@ namespace Crealab.Tests
         public void LeftClick_PicksUpAndDropsOnAFreeCell()
         {
             this.SetSize("10", "8");
-            PictureBox pbBox = this.Add("murInvisibleToolStripMenuItem");
+            PictureBox pbBox = this.Add("murNormalToolStripMenuItem");
 
             this.ClickBox(pbBox, MouseButtons.Left, 0, 0);
             Assert.AreEqual(new Size(61, 61), pbBox.Size);
@@ -218,7 +218,7 @@ namespace Crealab.Tests
         public void LeftClick_OnAnOccupiedCellKeepsHolding()
         {
             this.SetSize("10", "8");
-            this.Place("murInvisibleToolStripMenuItem", 3, 2);
+            this.Place("murNormalToolStripMenuItem", 3, 2);
             PictureBox pbBox = this.Add("bonusImmédiat100ToolStripMenuItem");
 
             this.ClickBox(pbBox, MouseButtons.Left, 0, 0);
@@ -233,7 +233,7 @@ namespace Crealab.Tests
         public void RightClick_PutsACopyOfTheHeldObject()
         {
             this.SetSize("10", "8");
-            PictureBox pbBox = this.Add("murInvisibleToolStripMenuItem");
+            PictureBox pbBox = this.Add("murNormalToolStripMenuItem");
             this.ClickBox(pbBox, MouseButtons.Left, 0, 0);
 
             this.ClickBox(pbBox, MouseButtons.Right, 1, 1);
@@ -246,7 +246,7 @@ namespace Crealab.Tests
         public void MiddleClick_DeletesTheBoxAndReleasesTheHeldOne()
         {
             this.SetSize("10", "8");
-            PictureBox pbWall = this.Place("murInvisibleToolStripMenuItem", 4, 5);
+            PictureBox pbWall = this.Place("murNormalToolStripMenuItem", 4, 5);
             PictureBox pbHeld = this.Add("joueurToolStripMenuItem");
             this.ClickBox(pbHeld, MouseButtons.Left, 0, 0);
 
@@ -286,7 +286,7 @@ namespace Crealab.Tests
             this.Get<ToolStripTextBox>("mMaxTime").TextBox.Text = "90";
             this.Get<ToolStripTextBox>("mName").TextBox.Text = "Niveau1";
             int iCell = 1;
-            foreach (ToolStripMenuItem tsGroup in this.Get<ToolStripMenuItem>("ajouterToolStripMenuItem1").DropDownItems)
+            foreach (ToolStripMenuItem tsGroup in this.Get<ToolStripMenuItem>("ajouterToolStripMenuItem").DropDownItems)
             {
                 foreach (ToolStripItem tsItem in tsGroup.DropDownItems)
                 {

@@ -89,17 +89,17 @@ namespace Crealab
             }
         }
 
-        private void AddObject(string Image, int PosX = 0, int PosY = 0)
+        private void AddObject(string ImageName, int PosX = 0, int PosY = 0)
         {
             pbObjects = new PictureBox();
             try
             {
-                pbObjects.Image = ((System.Drawing.Image)(this.resources.GetObject(Image)));
+                pbObjects.Image = ((System.Drawing.Image)(this.resources.GetObject(ImageName)));
                 pbObjects.Location = new Point(PosX, PosY);
                 pbObjects.Size = new Size(iGameZoom, iGameZoom);
                 pbObjects.SizeMode = PictureBoxSizeMode.StretchImage;
                 pbObjects.BorderStyle = BorderStyle.FixedSingle;
-                pbObjects.Name = Image;
+                pbObjects.Name = ImageName;
                 pnlGame.Controls.Add(pbObjects);
                 pbObjects.MouseClick += new MouseEventHandler(Object_Click);
                 pbObjects = null;

@@ -79,7 +79,6 @@ namespace Crealab
                 pnlGame.Visible = true;
                 this.menMain.Enabled = true;
 
-                pbObjects = new PictureBox();
                 // A new grid starts with every cell null, which the exports write as "0".
                 this.strExport = new string[iGameHeight, iGameWidth];
             }
@@ -177,7 +176,7 @@ namespace Crealab
             if (e.Button == MouseButtons.Middle)
             {
                 AddExportObject("0", iExportX, iExportY);
-                this.pnlGame.Controls.Remove(((PictureBox)sender));
+                this.pnlGame.Controls.Remove((PictureBox)sender);
                 ((PictureBox)sender).Dispose();
                 pbObjectSelected = null;
             }
@@ -189,7 +188,7 @@ namespace Crealab
         /// </summary>
         private void GetMousePosition(ref int X, ref int Y)
         {
-            Point gameMousePosition = pnlGame.PointToClient(new Point(Cursor.Position.X, Cursor.Position.Y));
+            Point gameMousePosition = pnlGame.PointToClient(Cursor.Position);
 
             X = gameMousePosition.X;
             Y = gameMousePosition.Y;
